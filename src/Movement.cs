@@ -10,18 +10,18 @@ public class Movement : MonoBehaviour {
 	
 	public float speed;
 	
-	private float Speed;
+	private float rotationSpeed;
 	
 	private void Start()
 	{
 		// Between 10 and 20 degrees per frame.
-		Speed = Random.Range (10f, 20f);
+		rotationSpeed = Random.Range (10f, 20f);
 	}
 	
 	private void Update()
 	{
 		// Rotation is per frame, not scaled by deltaTime, so the spin rate depends on frame rate.
-		transform.Rotate (0, 0, Speed);
+		transform.Rotate (0, 0, rotationSpeed);
 		
 		// If several flags are set, right beats left, then up, then down.
 		if (right) {
